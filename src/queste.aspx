@@ -1,0 +1,20 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeFile="queste.aspx.cs" Inherits="Queste" %>
+
+<!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
+
+<html xmlns="http://www.w3.org/1999/xhtml">
+<head runat="server">
+    <title></title>
+</head>
+<body>
+    <form id="form1" runat="server">
+        <div>
+            <asp:Button ID="btnUpdate" runat="server" />
+            <asp:Button ID="btnQuestionaire" runat="server" />
+            <asp:Button ID="btnPrint" runat="server" />
+            <asp:Button ID="btnSave" runat="server" />
+            <asp:Button ID="btnCancel" runat="server" />
+        </div>
+    </form>
+</body>
+</html>
